@@ -2753,6 +2753,10 @@ namespace GartaTix
 
         #endregion
 
+        /// <summary>
+        /// Every label declared here is created in InitializeComponent. Only those passed to TKbd
+        /// in the constructor, with an entry in SetBindTable, act as keys that send a code.
+        /// </summary>
         private System.Windows.Forms.Label key_I;
         private System.Windows.Forms.Label key_U;
         private System.Windows.Forms.Label key_E;
@@ -2897,6 +2901,11 @@ namespace GartaTix
         /// that wiring.
         /// </summary>
         private System.Windows.Forms.Label key_Lock;
+        /// <summary>
+        /// key_Trans, key_Bottom, key_Top, key_KB, key_Kana and key_Lock are left out of the TKbd
+        /// key list and the bind table. Each of them has its own Click handler in KBForm_Kana2.cs
+        /// instead of going through key_Label_Click.
+        /// </summary>
         private System.Windows.Forms.Label key_Trans;
         private System.Windows.Forms.Label key_Bottom;
         private System.Windows.Forms.Label key_Top;
