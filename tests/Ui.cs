@@ -78,8 +78,7 @@ namespace Tests
 
         public static void Click(Control c)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            Pump(20);
+            Raise(c, "OnClick");
         }
 
         public static void Raise(Control c, string method)

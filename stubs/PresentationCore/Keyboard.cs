@@ -42,7 +42,7 @@ namespace System.Windows.Input
                 case Key.LeftAlt: vk = 0xA4; break;
                 case Key.RightAlt: vk = 0xA5; break;
                 case Key.LWin: vk = 0x5B; break;
-                default: vk = 0x5C; break;
+                default: vk = 0x5C; break; // Key.RWin
             }
             short st = GetKeyState(vk);
             KeyStates ks = KeyStates.None;
