@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using GartaTix;
 using Xunit;
@@ -68,8 +69,10 @@ namespace Tests
         [Fact]
         public void Shift_OneShotAppliesToNextKeyOnly()
         {
-            Open(3);
+            Form f = Open(3);
             Click("key_Shift");
+            f.Refresh();
+            Pump(50);
             Assert.Equal(Color.Yellow, Key("key_Shift").BackColor);
             Assert.Empty(Log());
             Click("key_1");
@@ -81,9 +84,11 @@ namespace Tests
         [Fact]
         public void Ctrl_SecondClickLocksUntilClickedAgain()
         {
-            Open(3);
+            Form f = Open(3);
             Click("key_Ctrl");
             Click("key_Ctrl");
+            f.Refresh();
+            Pump(50);
             Assert.Equal(Color.Purple, Key("key_Ctrl").BackColor);
             Click("key_1");
             Click("key_Ctrl");
@@ -183,10 +188,21 @@ namespace Tests
             Assert.Equal(Color.GreenYellow, k.BackColor);
             Raise(k, "OnMouseLeave");
             Assert.Equal(Color.Gainsboro, k.BackColor);
-            Click(k);
-            Assert.Equal(Color.Orange, k.BackColor);
-            Pump(400);
+            // The program's UI thread has a WindowsFormsSynchronizationContext; the flash must stay on it.
+            var threads = new List<int>();
+            k.BackColorChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                Click(k);
+                Assert.Equal(Color.Orange, k.BackColor);
+                Pump(400);
+            }
+            finally { SynchronizationContext.SetSynchronizationContext(old); }
             Assert.Equal(Color.Gainsboro, k.BackColor);
+            Assert.Equal(2, threads.Count);
+            Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
         }
 
         [Fact]

@@ -251,7 +251,9 @@ namespace GartaTix
             // A Windows Forms timer, so Tick runs on the UI thread and may touch the labels
             // directly. Every 1000 ms, TKbd gets the four modifier labels to check; any change
             // they show can lag by up to one second.
-            Timer timer = new Timer();
+            // The timer is held in components, so disposing the closed or replaced form stops it.
+            components = new System.ComponentModel.Container();
+            Timer timer = new Timer(components);
             timer.Interval = 1000;
             timer.Enabled = true;
             timer.Tick += (_s, _e) =>
@@ -330,8 +332,8 @@ namespace GartaTix
         }
 
         /// <summary>
-        /// Designer-style dispose: only the objects held in components are released here, and
-        /// components stays null when the designer created none.
+        /// Designer-style dispose: only the objects held in components, the lock-check timer, are
+        /// released here; components stays null only when the constructor did not reach the timer.
         /// </summary>
         protected override void Dispose(bool disposing)
         {

@@ -264,7 +264,9 @@ namespace GartaTix
 
             // This is a Windows Forms timer, so Tick runs on the UI thread and may touch the
             // labels directly. A lock change shows on the modifier keys within about one second.
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            // The timer is held in components, so disposing the closed or replaced form stops it.
+            components = new System.ComponentModel.Container();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer(components);
             timer.Interval = 1000;
             // The timer is enabled before its handler is attached. No Tick is lost, because ticks
             // arrive through the message loop, which cannot run before this constructor returns.
@@ -346,8 +348,8 @@ namespace GartaTix
         }
 
         /// <summary>
-        /// Only the designer's container is disposed here. The base call disposes the child
-        /// controls.
+        /// Only the container, which holds the lock-check timer, is disposed here. The base call
+        /// disposes the child controls.
         /// </summary>
         protected override void Dispose(bool disposing)
         {

@@ -221,7 +221,9 @@ namespace GartaTix
 
 
             //ロックキーチェック(表示)
-            var timer = new Timer();
+            // components に入れ、フォームの破棄でタイマーも止めて解放する
+            components = new Container();
+            var timer = new Timer(components);
             // Lock states are polled once per second, so the modifier labels can lag the real
             // keyboard state by up to that long.
             timer.Interval = 1000;
@@ -356,12 +358,12 @@ namespace GartaTix
         }
 
         /// <summary>
-        /// Only the components held in the components container are disposed here; the controls are
-        /// released by base.Dispose.
+        /// Only the components held in the components container, the lock-check timer among them,
+        /// are disposed here; the controls are released by base.Dispose.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // components stays null when the designer adds nothing to the container, hence the
+            // components stays null only when the constructor did not reach the timer, hence the
             // check before disposing it.
             if (disposing && components != null)
             {

@@ -210,7 +210,8 @@ namespace GartaTix
 					{
 						foreach (Control u in v.Controls)
 						{
-							if (u.GetType().Equals(typeof(Label)))
+							// ワンショット(黄)・ロック中(紫)の修飾キーの表示は残す
+							if (u.GetType().Equals(typeof(Label)) && Color.Yellow != u.BackColor && Color.Purple != u.BackColor)
 							{
 								u.BackColor = SystemColors.Control;
 								u.ForeColor = SystemColors.WindowText;
@@ -232,7 +233,8 @@ namespace GartaTix
 					{
 						foreach (Control v2 in v.Controls)
 						{
-							if (v2.GetType().Equals(typeof(Label)))
+							// ワンショット(黄)・ロック中(紫)の修飾キーの表示は残す
+							if (v2.GetType().Equals(typeof(Label)) && Color.Yellow != v2.BackColor && Color.Purple != v2.BackColor)
 							{
 								v2.BackColor = Color.Gainsboro;
 								if (v2.Name.Equals("key_Lock") && !(1 > KBShow.iLockShow))
@@ -859,7 +861,10 @@ namespace GartaTix
 					{
 						break;
 					}
+					Font prev = font;
 					font = new Font(font.FontFamily, font.Size - 1);
+					// 途中で作ったフォントは解放する（キーのフォントはそのまま）
+					if (prev != lbl.Font) prev.Dispose();
 					s = g.MeasureString(txtPut, font);
 					w = (int)Math.Round(s.Width * 1.5);
 					h = (int)Math.Round(s.Height * 1.1);
@@ -875,14 +880,22 @@ namespace GartaTix
 					{
 						break;
 					}
+					Font prev = font;
 					font = new Font(font.FontFamily, font.Size + 1);
+					if (prev != lbl.Font) prev.Dispose();
 					s = g.MeasureString(txtPut, font);
 					w = (int)Math.Round(s.Width * 1.5);
 					h = (int)Math.Round(s.Height * 1.1);
 				}
 				// 最大値を超えていたら1ポイント戻す
-				if (font.Size - 1 >= 1) font = new Font(font.FontFamily, font.Size - 1);
+				if (font.Size - 1 >= 1)
+				{
+					Font prev = font;
+					font = new Font(font.FontFamily, font.Size - 1);
+					if (prev != lbl.Font) prev.Dispose();
+				}
 			}
+			g.Dispose();
 			lbl.Font = font;
 		}
 
@@ -980,40 +993,38 @@ namespace GartaTix
 		/// <param name="lbl">フラッシュ対象のキー</param>
 		public async void FlashKey(Label lbl)
 		{
-			await Task.Run(() => 
-			{
-				// メッセージボックスが表示されているとき用
-				lbl.Enabled = false;
+			// メッセージボックスが表示されているとき用
+			lbl.Enabled = false;
 
-				lbl.BackColor = Color.Orange;
-				Thread.Sleep(200);
-				// 他の表示が既に表示されている場合はしない
-				if (Color.Orange == lbl.BackColor)
+			lbl.BackColor = Color.Orange;
+			// 待つ間もUIスレッドを止めず、続きはUIスレッドで行う
+			await Task.Delay(200);
+			// 他の表示が既に表示されている場合はしない
+			if (Color.Orange == lbl.BackColor)
+			{
+				// ハイコントラスト時
+				if (SystemInformation.HighContrast)
 				{
-					// ハイコントラスト時
-					if (SystemInformation.HighContrast)
-					{
-						// キーのクライアント座標内にカーソルがある場合
-						if (lbl.ClientRectangle.Contains(lbl.PointToClient(Cursor.Position))) lbl.BackColor = SystemColors.Highlight;
-						else
-						{
-							lbl.BackColor = SystemColors.Control;
-							lbl.ForeColor = SystemColors.WindowText;
-						}
-					}
+					// キーのクライアント座標内にカーソルがある場合
+					if (lbl.ClientRectangle.Contains(lbl.PointToClient(Cursor.Position))) lbl.BackColor = SystemColors.Highlight;
 					else
 					{
-						if (lbl.ClientRectangle.Contains(lbl.PointToClient(Cursor.Position))) lbl.BackColor = Color.GreenYellow;
-						else lbl.BackColor = Color.Gainsboro;
-					}
-					if (lbl.Name.Equals("key_Lock") && !(1 > KBShow.iLockShow))
-					{
-						lbl.BackColor = Color.Orange;
+						lbl.BackColor = SystemColors.Control;
+						lbl.ForeColor = SystemColors.WindowText;
 					}
 				}
-				// メッセージボックスが表示されているとき用
-				lbl.Enabled = true;
-			});
+				else
+				{
+					if (lbl.ClientRectangle.Contains(lbl.PointToClient(Cursor.Position))) lbl.BackColor = Color.GreenYellow;
+					else lbl.BackColor = Color.Gainsboro;
+				}
+				if (lbl.Name.Equals("key_Lock") && !(1 > KBShow.iLockShow))
+				{
+					lbl.BackColor = Color.Orange;
+				}
+			}
+			// メッセージボックスが表示されているとき用
+			lbl.Enabled = true;
 		}
 	}
 }
