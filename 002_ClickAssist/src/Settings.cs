@@ -888,8 +888,11 @@ namespace ClickAssist
 				// XmlSerializer builds the object through the public constructor and then sets
 				// only the elements present in the file. A setting missing from an older file
 				// therefore keeps its constructor default.
-				object obj = xs.Deserialize(sr);
-				sr.Close();
+				object obj;
+				// The reader is closed even when the file cannot be deserialized, so the next save
+				// can open it.
+				try { obj = xs.Deserialize(sr); }
+				finally { sr.Close(); }
 				Instance=(Settings)obj;
 				// With ChkEdition at zero or below, the listed options are forced back to their
 				// defaults after loading, so saved values for them have no effect. EventTime,
@@ -951,12 +954,16 @@ namespace ClickAssist
 			
 			try
 			{
-				// StreamWriter creates or overwrites the file. A failure in this first write is
-				// swallowed, and the shared copy below is still attempted when the flag is false.
-				StreamWriter sw = new StreamWriter(filename);
+				// The settings are serialized in memory first, so the file is overwritten only
+				// once that succeeded and a failed serialization leaves the previous file whole.
+				// A failure in this first write is swallowed, and the shared copy below is still
+				// attempted when the flag is false.
+				MemoryStream ms = new MemoryStream();
+				StreamWriter sw = new StreamWriter(ms);
 				XmlSerializer xs = new XmlSerializer(typeof(Settings));
 				xs.Serialize(sw, Settings.Instance);
 				sw.Close();
+				File.WriteAllBytes(filename, ms.ToArray());
 			}
 			catch
 			{
@@ -973,10 +980,13 @@ namespace ClickAssist
                 filename = Settings.GetSettingPath();
                 try
                 {
-                    StreamWriter sw = new StreamWriter(filename);
+                    // Serialized in memory first, as above, so no file handle is left open on failure.
+                    MemoryStream ms = new MemoryStream();
+                    StreamWriter sw = new StreamWriter(ms);
                     XmlSerializer xs = new XmlSerializer(typeof(Settings));
                     xs.Serialize(sw, Settings.Instance);
                     sw.Close();
+                    File.WriteAllBytes(filename, ms.ToArray());
 					// This is reached only when the shared write did not throw.
 					setAccessCtrl(filename);
 				}
