@@ -130,8 +130,8 @@ namespace GartaTix
 
             // Only the keys in this list go to TKbd. key_KB, key_Kana, key_Top, key_Bottom,
             // key_Trans and key_Lock are left out because each has its own click handler below.
-            m_Kbd = new TKbd(this, new System.Collections.Generic.List<System.Windows.Forms.Control>(
-                new System.Windows.Forms.Control[] { 
+            m_Kbd = new TKbd(this, new System.Collections.Generic.List<System.Windows.Forms.Control>
+                {
                     key_Esc, key_HanZen, key_Tab, key_Back, key_Back, key_Shift, key_Ctrl, key_Win, key_Alt, key_Space,
                     key_Up, key_Down, key_Left, key_Right, key_Enter, key_Henkan, key_Muhen, key_Apps, key_PrintScreen, key_CapsLock,
                     key_kanaRomaji, key_Ins, key_Del, key_Home, key_End, key_PgUp, key_PgDn, key_A, key_I, key_U,
@@ -144,12 +144,12 @@ namespace GartaTix
                     key_8, key_9, key_0, key_F1, key_F2, key_F3, key_F4, key_F5, key_F6, key_F7,
                     key_F8, key_F9, key_F10, key_F11, key_F12, key_Func_Undo, key_Func_Redo, key_Func_SelectAll, key_Func_Cut, key_Func_Copy,
                     key_Func_Paste,
-                }));
+                });
             // Each on-screen key is bound to its key code. Kana keys add 16 as a third value,
             // editing shortcuts add 2, and a few symbols add 17 or 1. Keys with no third value
             // send the bare code.
-            m_Kbd.SetBindTable(new System.Collections.Generic.List<TBind>(
-                new TBind[] { 
+            m_Kbd.SetBindTable(new System.Collections.Generic.List<TBind>
+                {
                     new TBind(key_Esc, 27),
                     new TBind(key_HanZen, 25),
                     new TBind(key_Tab, 9),
@@ -260,7 +260,7 @@ namespace GartaTix
                     new TBind(key_Func_Cut, 88, 2),
                     new TBind(key_Func_Copy, 67, 2),
                     new TBind(key_Func_Paste, 86, 2),
-                }));
+                });
 
             // This is a Windows Forms timer, so Tick runs on the UI thread and may touch the
             // labels directly. A lock change shows on the modifier keys within about one second.

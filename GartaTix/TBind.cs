@@ -7,7 +7,7 @@ namespace GartaTix
     {
         public Control MainBtn = null;
         public int KeyFnc = 0, KeyMode = 0;
-        public EAct Act = 0;
+        public EAct Act = EAct.eKey;
         public bool ActOnDown = false;
 
         /// <summary>
@@ -17,7 +17,7 @@ namespace GartaTix
         public TBind(Control main_btn, int fnc1)
         {
             MainBtn = main_btn;
-            Act = (EAct)(((fnc1 & TKbd.fChar) == 0) ? 0 : 1);
+            Act = ((fnc1 & TKbd.fChar) == 0) ? EAct.eKey : EAct.eChar;
             KeyFnc = fnc1 & 0xFFFFF;
             KeyMode = 0;
             ActOnDown = true;
@@ -25,7 +25,7 @@ namespace GartaTix
         public TBind(Control main_btn, int fnc1, int modeKey)
         {
             MainBtn = main_btn;
-            Act = (EAct)(((fnc1 & TKbd.fChar) == 0) ? 0 : 1);
+            Act = ((fnc1 & TKbd.fChar) == 0) ? EAct.eKey : EAct.eChar;
             KeyFnc = fnc1 & 0xFFFFF;
             KeyMode = modeKey;
             ActOnDown = true;

@@ -93,8 +93,8 @@ namespace GartaTix
 			((Form)sender).Left = (KBShow.DispW - ((Form)sender).Width) / 2;
 			((Form)sender).Top = KBShow.DispH - KBShow.tskH - ((Form)sender).Height;
 			// The stored rectangle replaces the default position unless both Left and Width equal
-			// -36000.
-			if (-36000 != KBShow.m_Rect.Left || -36000 != KBShow.m_Rect.Width) ((Form)sender).Bounds = KBShow.m_Rect;
+			// DEFAULT_KEYBPORDPOS.
+			if (KBShow.DEFAULT_KEYBPORDPOS != KBShow.m_Rect.Left || KBShow.DEFAULT_KEYBPORDPOS != KBShow.m_Rect.Width) ((Form)sender).Bounds = KBShow.m_Rect;
 
 			// ハイコントラストモード判定
 			if (SystemInformation.HighContrast)
@@ -390,11 +390,10 @@ namespace GartaTix
 			// 非固定時は移動のみ
 			else if (KBShow.iLockShow == 0)
 			{
-				// w holds the screen height. The form is placed with its bottom edge on top of the
-				// taskbar.
-				int w = SystemInformation.PrimaryMonitorSize.Height;
+				// The form is placed with its bottom edge on top of the taskbar.
+				int dispHgt = SystemInformation.PrimaryMonitorSize.Height;
 				int tskHgt = SystemInformation.PrimaryMonitorSize.Height - SystemInformation.WorkingArea.Height;
-				frm.Top = w - tskHgt - frm.Height;
+				frm.Top = dispHgt - tskHgt - frm.Height;
 			}
 			// 固定指示
 			else
@@ -916,11 +915,10 @@ namespace GartaTix
 						// Only bindings with ActOnDown are used, and only the first match for the
 						// control applies; later duplicates for the same key are ignored.
 						IEnumerable<TBind> t = vBind.Where(b => b.ActOnDown == true && b.MainBtn == v);
-						List<TBind> j = new List<TBind>(t);
 						// キーとバインドを見つけた場合キー送信
 						if (t.Count() != 0)
 						{
-							TBind x = j[0];
+							TBind x = t.First();
 							switch (x.Act)
 							{
 							case (EAct.eKey):
