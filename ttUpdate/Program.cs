@@ -135,13 +135,13 @@ namespace ttUpdate
         {
             System.Threading.Mutex pMutex = null;
             String pMutexName = "ttUpdate";
-            bool pSuch = false;
+            bool pCreatedNew = false;
 
-            // The mutex is requested as initially owned. pSuch comes back false when another
+            // The mutex is requested as initially owned. pCreatedNew comes back false when another
             // process already holds the name "ttUpdate", and this copy then exits without showing
             // anything.
-            pMutex = new System.Threading.Mutex(true, pMutexName, out pSuch);
-            if (false == pSuch)
+            pMutex = new System.Threading.Mutex(true, pMutexName, out pCreatedNew);
+            if (false == pCreatedNew)
             {
                 //多重起動しない
                 pMutex.Close();
