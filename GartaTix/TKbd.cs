@@ -489,7 +489,7 @@ namespace GartaTix
 		public void keyLockCheck(Label keyShift, Label keyCtrl, Label keyAlt, Label keyWin)
 		{
 			// 擬似キーロック状態を物理キーに合わせる
-			if (2 <= this.iShiftLock && (int)(Keyboard.GetKeyStates(Key.LeftShift) & KeyStates.Down) <= 0 && (int)(Keyboard.GetKeyStates(Key.RightShift) & KeyStates.Down) <= 0)
+			if (2 <= this.iShiftLock && (Keyboard.GetKeyStates(Key.LeftShift) & KeyStates.Down) <= 0 && (Keyboard.GetKeyStates(Key.RightShift) & KeyStates.Down) <= 0)
 			{
 				this.KeyProc(keyShift.Handle, false);
 				// ハイコントラスト時
@@ -502,7 +502,7 @@ namespace GartaTix
 				this.iShiftLock = 0;
 			}
 			// 擬似キーロック状態を物理キーに合わせる
-			if (2 <= this.iCtrlLock && (int)(Keyboard.GetKeyStates(Key.LeftCtrl) & KeyStates.Down) <= 0 && (int)(Keyboard.GetKeyStates(Key.RightCtrl) & KeyStates.Down) <= 0)
+			if (2 <= this.iCtrlLock && (Keyboard.GetKeyStates(Key.LeftCtrl) & KeyStates.Down) <= 0 && (Keyboard.GetKeyStates(Key.RightCtrl) & KeyStates.Down) <= 0)
 			{
 				this.KeyProc(keyCtrl.Handle, false);
 				// ハイコントラスト時
@@ -515,7 +515,7 @@ namespace GartaTix
 				this.iCtrlLock = 0;
 			}
 			// 擬似キーロック状態を物理キーに合わせる
-			if (2 <= this.iAltLock && (int)(Keyboard.GetKeyStates(Key.LeftAlt) & KeyStates.Down) <= 0 && (int)(Keyboard.GetKeyStates(Key.RightAlt) & KeyStates.Down) <= 0)
+			if (2 <= this.iAltLock && (Keyboard.GetKeyStates(Key.LeftAlt) & KeyStates.Down) <= 0 && (Keyboard.GetKeyStates(Key.RightAlt) & KeyStates.Down) <= 0)
 			{
 				this.KeyProc(keyAlt.Handle, false);
 				// ハイコントラスト時
@@ -528,7 +528,7 @@ namespace GartaTix
 				this.iAltLock = 0;
 			}
 			// 擬似キーロック状態を物理キーに合わせる
-			if (2 <= this.iWinLock && (int)(Keyboard.GetKeyStates(Key.LWin) & KeyStates.Down) <= 0 && (int)(Keyboard.GetKeyStates(Key.RWin) & KeyStates.Down) <= 0)
+			if (2 <= this.iWinLock && (Keyboard.GetKeyStates(Key.LWin) & KeyStates.Down) <= 0 && (Keyboard.GetKeyStates(Key.RWin) & KeyStates.Down) <= 0)
 			{
 				this.KeyProc(keyWin.Handle, false);
 				// ハイコントラスト時
